@@ -1,0 +1,23 @@
+using Xunit;
+using WindowsFormsApplication1;
+
+namespace Thoolika2Unicode.Tests
+{
+	public class ConverterTests
+	{
+		[Theory]
+		[InlineData ("\u00a8J", "കെ")]
+		[InlineData ("\u00a9J\u00a1", "കോ")]
+		[InlineData ("\u00b1J", "ക്ര")]
+		[InlineData ("\u00a8\u00a8J", "കൈ")]
+		[InlineData ("\u00a8F", "ഐ")]
+		[InlineData ("C\u00aa", "ഈ")]
+		[InlineData ("H\u00a1", "ഓ")]
+		[InlineData ("\u00b4", "ക്ക")]
+		[InlineData ("J  J", "ക  ക")]
+		public void ConvertLineFollowsTheRules (string source, string expected)
+		{
+			Assert.Equal (expected, new Converter ().ConvertLine (source));
+		}
+	}
+}
