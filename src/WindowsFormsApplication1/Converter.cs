@@ -110,7 +110,7 @@ namespace WindowsFormsApplication1
 						// ra and the e sign; a following 161 merges with the e sign into the o
 						// sign, so four codes are consumed instead of three.
 						if (Chars [Index + 1] == 177) {
-							if (Chars [Index + 3] == 161) {
+							if (Index + 3 < Chars.Length && Chars [Index + 3] == 161) {
 								Result += Chars [Index + 2] + "്രൊ";
 								Index += 4;
 							} else {
@@ -140,7 +140,7 @@ namespace WindowsFormsApplication1
 						// This mirrors the 168 branch for the long ee sign, which combines with
 						// 161 into the long o sign.
 						if (Chars [Index + 1] == 177) {
-							if (Chars [Index + 3] == 161) {
+							if (Index + 3 < Chars.Length && Chars [Index + 3] == 161) {
 								Result += Chars [Index + 2] + "്രോ";
 								Index += 4;
 							} else {

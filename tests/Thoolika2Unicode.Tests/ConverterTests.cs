@@ -9,6 +9,8 @@ namespace Thoolika2Unicode.Tests
 		[InlineData ("\u00a8J", "കെ")]
 		[InlineData ("\u00a9J\u00a1", "കോ")]
 		[InlineData ("\u00b1J", "ക്ര")]
+		[InlineData ("\u00a8\u00b1J", "ക്രെ")]
+		[InlineData ("\u00a9\u00b1J", "ക്രേ")]
 		[InlineData ("\u00a8\u00a8J", "കൈ")]
 		[InlineData ("\u00a8F", "ഐ")]
 		[InlineData ("C\u00aa", "ഈ")]
