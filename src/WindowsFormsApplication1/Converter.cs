@@ -131,7 +131,11 @@ namespace WindowsFormsApplication1
 							Index += 2;
 						}
 					} catch {
-						Result += Chars [Index + 1] + "െ";
+						// A word that ends in the sign itself keeps the sign alone.
+						if (Index + 1 < Chars.Length) {
+							Result += Chars [Index + 1];
+						}
+						Result += "െ";
 						Index += 2;
 					}
 					break;
@@ -155,7 +159,11 @@ namespace WindowsFormsApplication1
 							Index += 2;
 						}
 					} catch {
-						Result += Chars [Index + 1] + "േ";
+						// A word that ends in the sign itself keeps the sign alone.
+						if (Index + 1 < Chars.Length) {
+							Result += Chars [Index + 1];
+						}
+						Result += "േ";
 						Index += 2;
 					}
 					break;
@@ -166,8 +174,9 @@ namespace WindowsFormsApplication1
 						Result += Chars [Index + 1] + "്ര";
 						Index += 2;
 					} catch {
-						Result += Chars [Index + 1] + "േ";
-						Index += 2;
+						// At the end of a word the ra sign has no consonant to move after.
+						Result += "്ര";
+						Index++;
 					}
 					break;
 				default:
