@@ -16,13 +16,12 @@ namespace WindowsFormsApplication1
 			string[] parts = ConvertSource.Split();
 			string Result = "";
 			foreach (string part in parts) {
-				// The apostrophe is swapped for a backtick before conversion; no branch in Reorder
-				// or ConvertChars maps either character, so the backtick passes through as is.
-				string newString = part.Replace ("'", "`");
 				if (part.Length == 0) {
 					Result += " ";
 				} else {
-					Result += ConvertWord (newString) + " ";
+					// The apostrophe is swapped for a backtick before conversion; no branch in Reorder
+					// or ConvertChars maps either character, so the backtick passes through as is.
+					Result += ConvertWord (part.Replace ("'", "`")) + " ";
 				}
 			}
 			// Each word adds one trailing space, so the last one is trimmed; any trailing
