@@ -34,10 +34,7 @@ namespace WindowsFormsApplication1
 		/// </summary>
 		public string ConvertWord (string ConvertSource)
 		{
-			string Result = "";
-			ConvertSource = Reorder (ConvertSource);
-			Result += ConvertChars (ConvertSource);
-			return Result;
+			return ConvertChars (Reorder (ConvertSource));
 		}
 		/// <summary>
 		/// The legacy encoding stores the e, ee and ai signs (168, 169) and the ra sign (177)
